@@ -15,5 +15,17 @@ namespace Torrevio.lib
         public string _logEntry;                
         public int _emailsSent;
         public int _recipientID;
+
+        /// <summary>
+        /// A new payload carrying a status, a log entry and the count of emails sent so far.
+        /// </summary>
+        public static EmailInformation getMasterInformation(string status, string logEntry, int emailsSent)
+        {
+            EmailInformation info = new EmailInformation();
+            info._status = status;
+            info._logEntry = logEntry;
+            info._emailsSent = emailsSent;
+            return info;
+        }
     }
 }

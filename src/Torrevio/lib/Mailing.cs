@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Collections.Generic;
 using System.Text;
+using System.Data;
+using MySqlConnector;
 using Torrevio.lib;
 using NetStubs.attributes;
 
@@ -149,6 +151,26 @@ namespace Torrevio.lib
 
     class Mailings : List<Mailing>
     {
-
+        /// <summary>
+        /// A new Mailing from its row in tblMailing, or null when there is no such row.
+        /// </summary>
+        public static Mailing getMailingByID(int id)
+        {
+            DataRow row = DBHelper.GetDataRow("SELECT * FROM tblMailing WHERE pkMailing = @pkMailing", new MySqlParameter("@pkMailing", id));
+            if (row == null) {
+                return null;
+            }
+            Mailing mailing = new Mailing();
+            mailing.newsletterID = id;
+            mailing.projectID = (int)row["fkProject"];
+            mailing.strName = (string)row["strName"];
+            mailing.Subject = (string)row["strSubject"];
+            mailing.lastIDSent = (int)row["fkLastContactIDSent"];
+            if ((bool)row["bitDone"]) {
+                mailing.setDone();
+                mailing.dtmSent = (DateTime)row["dtmSent"];
+            }
+            return mailing;
+        }
     }
 }
