@@ -247,9 +247,8 @@ namespace Torrevio.lib
 		 */
 		public void EventResender(Object sender, EmailInformation args)
 		{
-			// Throws NullReferenceException when nobody has subscribed to SMTPStatusChanged,
-			// unlike RaiseEvent which checks first.
-			this.SMTPStatusChanged(sender, args);
+			if (this.SMTPStatusChanged != null)
+				this.SMTPStatusChanged(sender, args);
 		}
 
         /// <summary>
