@@ -23,8 +23,7 @@ namespace Torrevio.lib {
         }
 
         public static void ThrowTorrevioException(Exception ex, string preMessage, string afterMessage) {
-            TorrevioException aex = GetTorrevioException(ex, preMessage, afterMessage);
-            throw aex;
+            throw GetTorrevioException(ex, preMessage, afterMessage);
         }
 
         public static TorrevioException GetTorrevioException(Exception ex, string preMessage, string afterMessage) {
@@ -38,8 +37,7 @@ namespace Torrevio.lib {
             }
             afterMessage = String.IsNullOrEmpty(afterMessage) ? "" : "\n\n" + afterMessage;
             string finalMessage = preMessage + exceptionMessage + afterMessage;
-            TorrevioException aex = new TorrevioException(finalMessage);
-            return aex;
+            return new TorrevioException(finalMessage);
         }
 
         public void Show(Form owner) {
